@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class StoreManager {
+	public static int GET_COINS()
+	{
+		return PlayerPrefs.GetInt("Coins");
+	}
+}
